@@ -17,6 +17,6 @@ static void Store(string[] args)
 static void Print()
 {
     Console.WriteLine("version " + Variables.versionnumber);
-    for (int row = 0; row < 100 && Variables.nameurls1[row, 0] != null; row++)
+    for (int row = 0; row < Variables.nameurls1.GetLength(0) && Variables.nameurls1[row, 0] != null; row++)
         Console.WriteLine(Variables.nameurls1[row, 0] + " " + Variables.nameurls1[row, 1]);
 }
